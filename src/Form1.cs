@@ -17,6 +17,9 @@ namespace DayZUninstaller
 
         FontFamily ff;
         Font font;
+        // Kept for the life of the form: where no GDI holds the font (Mono), the fonts made from
+        // it draw through it and break once it is finalized.
+        System.Drawing.Text.PrivateFontCollection collection;
 
         /// <summary>
         /// Message and hit-test codes used by move_window to drag the borderless form.
@@ -55,7 +58,7 @@ namespace DayZUninstaller
             // cFonts is checked.
             AddFontMemResourceEx(data, (uint)fontdata.Length, IntPtr.Zero, ref cFonts);
 
-            System.Drawing.Text.PrivateFontCollection collection = new System.Drawing.Text.PrivateFontCollection();
+            collection = new System.Drawing.Text.PrivateFontCollection();
             collection.AddMemoryFont(data, fontLen);
             Marshal.FreeCoTaskMem(data);
             // Takes the first family, so the resource must hold at least one font face, or this
