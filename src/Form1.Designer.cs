@@ -18,6 +18,8 @@ namespace DayZUninstaller
                 components.Dispose();
             }
             base.Dispose(disposing);
+            System.Runtime.InteropServices.Marshal.FreeCoTaskMem(data);
+            data = System.IntPtr.Zero;
         }
 
         #region Windows Form Designer generated code

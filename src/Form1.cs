@@ -20,6 +20,8 @@ namespace DayZUninstaller
         // Kept for the life of the form: where no GDI holds the font (Mono), the fonts made from
         // it draw through it and break once it is finalized.
         System.Drawing.Text.PrivateFontCollection collection;
+        // The font bytes that collection reads from; Dispose frees them.
+        IntPtr data;
 
         /// <summary>
         /// Message and hit-test codes used by move_window to drag the borderless form.
@@ -50,7 +52,7 @@ namespace DayZUninstaller
         {
             byte[] fontdata = (byte[])Properties.Resources.MetronBook;
             int fontLen = Properties.Resources.MetronBook.Length;
-            IntPtr data = Marshal.AllocCoTaskMem(fontLen);
+            data = Marshal.AllocCoTaskMem(fontLen);
             Marshal.Copy(fontdata, 0, data, fontLen);
             uint cFonts = 0;
 
@@ -60,7 +62,6 @@ namespace DayZUninstaller
 
             collection = new System.Drawing.Text.PrivateFontCollection();
             collection.AddMemoryFont(data, fontLen);
-            Marshal.FreeCoTaskMem(data);
             // Takes the first family, so the resource must hold at least one font face, or this
             // index throws inside Form1_Load.
             ff = collection.Families[0];
