@@ -50,7 +50,7 @@ namespace DayZUninstaller
         /// </summary>
         private void load_font()
         {
-            byte[] fontdata = (byte[])Properties.Resources.MetronBook;
+            byte[] fontdata = Properties.Resources.MetronBook;
             int fontLen = Properties.Resources.MetronBook.Length;
             data = Marshal.AllocCoTaskMem(fontLen);
             Marshal.Copy(fontdata, 0, data, fontLen);
@@ -149,11 +149,11 @@ namespace DayZUninstaller
             Panel p = sender as Panel;
             Label l = sender as Label;
 
-            if (sender == (Panel)p)
+            if (sender == p)
             {
                 p.BackColor = Color.FromArgb(170, 0, 0, 0);
             }
-            else if (sender == (Label)l)
+            else if (sender == l)
             {
                 l.ForeColor = Color.Red;
             }
@@ -164,12 +164,12 @@ namespace DayZUninstaller
             Panel p = sender as Panel;
             Label l = sender as Label;
 
-            if (sender == (Panel)p)
+            if (sender == p)
             {
                 // An alpha of 0 makes the panel fully transparent again.
                 p.BackColor = Color.FromArgb(0, 0, 0, 0);
             }
-            else if (sender == (Label)l)
+            else if (sender == l)
             {
                 l.ForeColor = Color.White;
             }
