@@ -75,9 +75,7 @@ namespace DayZUninstaller
         /// </summary>
         private void alloc_font(Font f, Control c, float size)
         {
-            FontStyle style = new FontStyle();
-            style = FontStyle.Regular;
-            c.Font = new Font(ff, size, style);
+            c.Font = new Font(ff, size, FontStyle.Regular);
         }
 
         /// <summary>
