@@ -173,7 +173,7 @@ namespace DayZUninstaller
             }
         }
 
-        private void set_appdata(object senders, EventArgs e)
+        private void set_appdata(object sender, EventArgs e)
         {
             if (LogCheck.Checked)
             {
