@@ -223,17 +223,6 @@ namespace DayZUninstaller
             NextBtn.Visible = false;
             NextBtn.Enabled = false;
 
-            string app = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            string user = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-
-            // GetFolderPath returns no trailing separator, so the leading backslash is needed,
-            // giving e.g. "<LocalApplicationData>\DayZ\".
-            string app_folder = @"\DayZ\";
-            string user_folder = @"\DayZ\";
-
-            string app_path = app + app_folder;
-            string user_path = user + user_folder;
-
             // Chosen items fill the labels from the top with no gaps. For example, with appdata
             // off and the other two on, Label1 shows Documents, Label2 shows Firewall rules, and
             // Label3 is blank.
@@ -385,6 +374,8 @@ namespace DayZUninstaller
             string app = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
             string user = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
+            // GetFolderPath returns no trailing separator, so the leading backslash is needed,
+            // giving e.g. "<LocalApplicationData>\DayZ\".
             string app_folder = @"\DayZ\";
             string user_folder = @"\DayZ\";
 
