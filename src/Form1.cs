@@ -323,7 +323,6 @@ namespace DayZUninstaller
         {
             NetFwTypeLib.INetFwPolicy2 fire_policy = (NetFwTypeLib.INetFwPolicy2)Activator.CreateInstance(
                     Type.GetTypeFromProgID("HNetCfg.FwPolicy2"));
-            int iLoc = fire_policy.CurrentProfileTypes;
 
             foreach (NetFwTypeLib.INetFwRule blockRule in fire_policy.Rules)
             {
