@@ -324,17 +324,17 @@ namespace DayZUninstaller
             NetFwTypeLib.INetFwPolicy2 fire_policy = (NetFwTypeLib.INetFwPolicy2)Activator.CreateInstance(
                     Type.GetTypeFromProgID("HNetCfg.FwPolicy2"));
 
-            foreach (NetFwTypeLib.INetFwRule blockRule in fire_policy.Rules)
+            foreach (NetFwTypeLib.INetFwRule rule in fire_policy.Rules)
             {
-                if (blockRule.Name.IndexOf("DayZ") != -1)
+                if (rule.Name.IndexOf("DayZ") != -1)
                 {
                     NetFwTypeLib.INetFwPolicy2 Fire = (NetFwTypeLib.INetFwPolicy2)Activator.CreateInstance(Type.GetTypeFromProgID("HNetCfg.FwPolicy2"));
-                    Fire.Rules.Remove(blockRule.Name);
+                    Fire.Rules.Remove(rule.Name);
                 }
-                else if (blockRule.Name.IndexOf("dayz") != -1)
+                else if (rule.Name.IndexOf("dayz") != -1)
                 {
                     NetFwTypeLib.INetFwPolicy2 Fire = (NetFwTypeLib.INetFwPolicy2)Activator.CreateInstance(Type.GetTypeFromProgID("HNetCfg.FwPolicy2"));
-                    Fire.Rules.Remove(blockRule.Name);
+                    Fire.Rules.Remove(rule.Name);
                 }
             }
         }
