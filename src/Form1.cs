@@ -51,7 +51,7 @@ namespace DayZUninstaller
         private void load_font()
         {
             byte[] fontdata = Properties.Resources.MetronBook;
-            int fontLen = Properties.Resources.MetronBook.Length;
+            int fontLen = fontdata.Length;
             data = Marshal.AllocCoTaskMem(fontLen);
             Marshal.Copy(fontdata, 0, data, fontLen);
             uint cFonts = 0;
